@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -141,6 +142,30 @@ namespace CertificateTool.Tests
 
             Assert.Contains("Error: Please select the CA Certificate and Key files first.", log);
             Assert.Empty(Directory.GetFiles("CERT"));
+        }
+
+        [Fact]
+        public void ViewButtonsOpenTheirFoldersInExplorer()
+        {
+            string opened = Path.Combine(folder, "opened.txt");
+            string explorer = Path.Combine(folder, "explorer.exe");
+            File.WriteAllText(explorer, "#!/bin/sh\necho \"$(pwd) $1\" >> '" + opened + "'\n");
+            Process.Start("chmod", "+x " + explorer).WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", folder + ":" + path);
+            try
+            {
+                Click("btnViewCAFolder");
+                for (int i = 0; i < 100 && !File.Exists(opened); i++) Thread.Sleep(100);
+                Click("btnViewCertFolder");
+                for (int i = 0; i < 100 && File.ReadAllLines(opened).Length < 2; i++) Thread.Sleep(100);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+            }
+
+            Assert.Equal(new[] { folder + " CA", folder + " CERT" }, File.ReadAllLines(opened));
         }
     }
 }
