@@ -181,11 +181,9 @@ namespace CertificateTool
             rtbOutput.Clear();
             Log("--- Starting CA Creation ---", Color.Cyan);
             string cn = txtCaCn.Text.Trim();
-            // File names come from the trimmed CN, while the subject uses the untrimmed field
-            // text.
             var keyFile = $"CA/{cn}.key";
             var crtFile = $"CA/{cn}.crt";
-            var subject = $"/C={txtCaCountry.Text}/ST={txtCaState.Text}/L={txtCaLocality.Text}/O={txtCaOrg.Text}/OU={txtCaOrgUnit.Text}/CN={txtCaCn.Text}";
+            var subject = $"/C={txtCaCountry.Text}/ST={txtCaState.Text}/L={txtCaLocality.Text}/O={txtCaOrg.Text}/OU={txtCaOrgUnit.Text}/CN={cn}";
 
             // Command 1: Create Key
             var keyCmdLine = $"genpkey -algorithm RSA -out {QuoteArgument(keyFile)} -pkeyopt {QuoteArgument("rsa_keygen_bits:" + txtCaKeySize.Text)}";

@@ -71,7 +71,7 @@ namespace CertificateTool.Tests
         public void CreateCaWritesKeyAndCertificateWithTheTypedSubject()
         {
             Type("txtCaOrg", "Acme \"Labs\" Ltd");
-            string log = CreateCa("TestCA");
+            string log = CreateCa("  TestCA ");
 
             Assert.True(File.Exists("CA/TestCA.key"));
             Assert.Equal("subject=C=CN,ST=Shanghai,L=Shanghai,O=Acme \"Labs\" Ltd,OU=IT Dept,CN=TestCA",
