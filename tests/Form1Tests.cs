@@ -15,6 +15,7 @@ namespace CertificateTool.Tests
     {
         private readonly string folder;
         private readonly Form1 form;
+        private readonly string path = Environment.GetEnvironmentVariable("PATH");
 
         public Form1Tests()
         {
@@ -28,6 +29,7 @@ namespace CertificateTool.Tests
         public void Dispose()
         {
             form.Close();
+            Environment.SetEnvironmentVariable("PATH", path);
         }
 
         private T Find<T>(string name) where T : Control
@@ -94,19 +96,11 @@ namespace CertificateTool.Tests
         [Fact]
         public void MissingOpenSslIsReported()
         {
-            string path = Environment.GetEnvironmentVariable("PATH");
             Environment.SetEnvironmentVariable("PATH", folder);
-            try
-            {
-                string log = CreateCa("TestCA");
+            string log = CreateCa("TestCA");
 
-                Assert.Contains("FATAL ERROR", log);
-                Assert.Contains("Is 'openssl' installed and in your system's PATH?", log);
-            }
-            finally
-            {
-                Environment.SetEnvironmentVariable("PATH", path);
-            }
+            Assert.Contains("FATAL ERROR", log);
+            Assert.Contains("Is 'openssl' installed and in your system's PATH?", log);
         }
 
         [Fact]
@@ -151,19 +145,11 @@ namespace CertificateTool.Tests
             string explorer = Path.Combine(folder, "explorer.exe");
             File.WriteAllText(explorer, "#!/bin/sh\necho \"$(pwd) $1\" >> '" + opened + "'\n");
             Process.Start("chmod", "+x " + explorer).WaitForExit();
-            string path = Environment.GetEnvironmentVariable("PATH");
             Environment.SetEnvironmentVariable("PATH", folder + ":" + path);
-            try
-            {
-                Click("btnViewCAFolder");
-                for (int i = 0; i < 100 && !File.Exists(opened); i++) Thread.Sleep(100);
-                Click("btnViewCertFolder");
-                for (int i = 0; i < 100 && File.ReadAllLines(opened).Length < 2; i++) Thread.Sleep(100);
-            }
-            finally
-            {
-                Environment.SetEnvironmentVariable("PATH", path);
-            }
+            Click("btnViewCAFolder");
+            for (int i = 0; i < 100 && !File.Exists(opened); i++) Thread.Sleep(100);
+            Click("btnViewCertFolder");
+            for (int i = 0; i < 100 && File.ReadAllLines(opened).Length < 2; i++) Thread.Sleep(100);
 
             Assert.Equal(new[] { folder + " CA", folder + " CERT" }, File.ReadAllLines(opened));
         }
