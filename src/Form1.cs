@@ -127,8 +127,11 @@ namespace CertificateTool
 
                 using (Process process = Process.Start(psi))
                 {
+                    // Standard error is read alongside standard output, so that neither pipe
+                    // fills and blocks openssl while the other is read.
+                    var errorReader = process.StandardError.ReadToEndAsync();
                     string output = process.StandardOutput.ReadToEnd();
-                    string error = process.StandardError.ReadToEnd();
+                    string error = errorReader.Result;
                     // Waiting after both streams are read to their end makes ExitCode available
                     // below.
                     process.WaitForExit();

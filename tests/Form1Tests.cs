@@ -104,6 +104,20 @@ namespace CertificateTool.Tests
         }
 
         [Fact]
+        public void LongStandardErrorDoesNotHangOpenSsl()
+        {
+            // An openssl that writes more to standard error than a pipe holds; the write is ended
+            // after 5 seconds if nothing reads it.
+            File.WriteAllText(Path.Combine(folder, "openssl"), "#!/bin/sh\ntimeout 5 seq 20000 >&2\n");
+            Process.Start("chmod", "+x " + Path.Combine(folder, "openssl")).WaitForExit();
+            Environment.SetEnvironmentVariable("PATH", folder + ":" + path);
+            string log = CreateCa("TestCA");
+
+            Assert.Contains("\n20000\n", log);
+            Assert.Contains("Success.", log);
+        }
+
+        [Fact]
         public void CreateServerCertificateSignsWithTheCa()
         {
             CreateCa("TestCA");
