@@ -50,6 +50,15 @@ namespace CertificateTool.Tests
             return Find<RichTextBox>("rtbOutput").Text;
         }
 
+        // Writes an executable script into the test's folder and puts that folder first on PATH.
+        private void PutFirstOnPath(string name, string script)
+        {
+            string file = Path.Combine(folder, name);
+            File.WriteAllText(file, script);
+            Process.Start("chmod", "+x " + file).WaitForExit();
+            Environment.SetEnvironmentVariable("PATH", folder + ":" + path);
+        }
+
         private static string OpenSsl(string arguments)
         {
             var psi = new ProcessStartInfo("openssl", arguments) { UseShellExecute = false, RedirectStandardOutput = true };
@@ -108,9 +117,7 @@ namespace CertificateTool.Tests
         {
             // An openssl that writes more to standard error than a pipe holds; the write is ended
             // after 5 seconds if nothing reads it.
-            File.WriteAllText(Path.Combine(folder, "openssl"), "#!/bin/sh\ntimeout 5 seq 20000 >&2\n");
-            Process.Start("chmod", "+x " + Path.Combine(folder, "openssl")).WaitForExit();
-            Environment.SetEnvironmentVariable("PATH", folder + ":" + path);
+            PutFirstOnPath("openssl", "#!/bin/sh\ntimeout 5 seq 20000 >&2\n");
             string log = CreateCa("TestCA");
 
             Assert.Contains("\n20000\n", log);
@@ -156,10 +163,7 @@ namespace CertificateTool.Tests
         public void ViewButtonsOpenTheirFoldersInExplorer()
         {
             string opened = Path.Combine(folder, "opened.txt");
-            string explorer = Path.Combine(folder, "explorer.exe");
-            File.WriteAllText(explorer, "#!/bin/sh\necho \"$(pwd) $1\" >> '" + opened + "'\n");
-            Process.Start("chmod", "+x " + explorer).WaitForExit();
-            Environment.SetEnvironmentVariable("PATH", folder + ":" + path);
+            PutFirstOnPath("explorer.exe", "#!/bin/sh\necho \"$(pwd) $1\" >> '" + opened + "'\n");
             Click("btnViewCAFolder");
             for (int i = 0; i < 100 && !File.Exists(opened); i++) Thread.Sleep(100);
             Click("btnViewCertFolder");
