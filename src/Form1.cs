@@ -214,8 +214,7 @@ namespace CertificateTool
                 return;
             }
 
-            string originalCn = txtServerCn.Text.Trim();
-            string cn = originalCn;
+            string cn = txtServerCn.Text.Trim();
             bool isWildcard = false;
 
             // A wildcard name like *.example.com becomes example.com, which is used for the file
@@ -228,7 +227,7 @@ namespace CertificateTool
 
             var serverKeyFile = $"CERT/{cn}.key";
             // The CSR always has the same name, so each run overwrites the previous request.
-            var serverCsrFile = $"CERT/tmp.csr";
+            var serverCsrFile = "CERT/tmp.csr";
             var serverCrtFile = $"CERT/{cn}.crt";
             var subject = $"/C={txtServerCountry.Text}/ST={txtServerState.Text}/L={txtServerLocality.Text}/O={txtServerOrg.Text}/OU={txtServerOrgUnit.Text}/CN={cn}";
             
